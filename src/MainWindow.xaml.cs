@@ -3,7 +3,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System;
 
 namespace Sample_GridEditing

@@ -2,7 +2,7 @@ using System.Windows;
 using Sample_GridEditing;
 using Infragistics.Windows.DataPresenter;
 using Infragistics.Windows.DataPresenter.Events;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Windows.Data;
 
 namespace Sample_GridEditing.Views

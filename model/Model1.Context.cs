@@ -1,7 +1,7 @@
 namespace Sample_GridEditing
 {
-    using System.Data.Objects;
-    using System.Data.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.EntityClient;
     
     /// <summary>
     /// All six sets share this context's change tracking, so one SaveChanges call writes edits

@@ -5,8 +5,8 @@ namespace Sample_GridEditing
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="InsurableRiskModel", Name="ExpenseLedgerPlan")]
-    public class ExpenseLedgerPlan : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="InsurableRiskModel", Name="ExpenseLedgerPlan")]
+    public class ExpenseLedgerPlan : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -48,7 +48,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ExpenseLedgerPlanKey
         {
@@ -69,7 +69,7 @@ namespace Sample_GridEditing
                     ReportPropertyChanging("ExpenseLedgerPlanKey");
                     // SetValidValue on an Int32 returns the value as given. The call is kept so
                     // every scalar setter follows the same pattern.
-                    _ExpenseLedgerPlanKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ExpenseLedgerPlanKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ExpenseLedgerPlanKey");
                 }
             }
@@ -78,7 +78,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PlanYear
         {
@@ -91,7 +91,7 @@ namespace Sample_GridEditing
                 // There is no equality check here. Assigning the current year still raises both
                 // notifications, and the change tracker may then treat the property as modified.
                 ReportPropertyChanging("PlanYear");
-                _PlanYear = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlanYear = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlanYear");
             }
         }
@@ -99,7 +99,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PlanLengthInYrs
         {
@@ -112,7 +112,7 @@ namespace Sample_GridEditing
                 // Like PlanYear, this setter reports a change even when the value is the same. Any
                 // range rule on the plan length is not enforced here.
                 ReportPropertyChanging("PlanLengthInYrs");
-                _PlanLengthInYrs = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlanLengthInYrs = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlanLengthInYrs");
             }
         }
@@ -120,7 +120,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 NumberOfLobAllocations
         {
@@ -133,7 +133,7 @@ namespace Sample_GridEditing
                 // The setter accepts any Int32, including zero or negative values. It does not
                 // check the count against the nine label slots.
                 ReportPropertyChanging("NumberOfLobAllocations");
-                _NumberOfLobAllocations = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _NumberOfLobAllocations = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("NumberOfLobAllocations");
             }
         }
@@ -141,7 +141,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SubAllocationLabel1
         {
@@ -157,7 +157,7 @@ namespace Sample_GridEditing
                 // The false argument makes a null string throw a ConstraintException before the
                 // field changes. Changing has already been reported by then, and Changed is never
                 // raised.
-                _SubAllocationLabel1 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _SubAllocationLabel1 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("SubAllocationLabel1");
             }
         }
@@ -165,7 +165,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SubAllocationLabel2
         {
@@ -178,7 +178,7 @@ namespace Sample_GridEditing
                 ReportPropertyChanging("SubAllocationLabel2");
                 // The true argument lets this label be cleared to null, unlike
                 // SubAllocationLabel1.
-                _SubAllocationLabel2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel2");
             }
         }
@@ -186,7 +186,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SubAllocationLabel3
         {
@@ -197,7 +197,7 @@ namespace Sample_GridEditing
             set
             {
                 ReportPropertyChanging("SubAllocationLabel3");
-                _SubAllocationLabel3 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel3 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel3");
             }
         }
@@ -205,7 +205,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SubAllocationLabel4
         {
@@ -216,7 +216,7 @@ namespace Sample_GridEditing
             set
             {
                 ReportPropertyChanging("SubAllocationLabel4");
-                _SubAllocationLabel4 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel4 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel4");
             }
         }
@@ -224,7 +224,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SubAllocationLabel5
         {
@@ -235,7 +235,7 @@ namespace Sample_GridEditing
             set
             {
                 ReportPropertyChanging("SubAllocationLabel5");
-                _SubAllocationLabel5 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel5 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel5");
             }
         }
@@ -243,7 +243,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SubAllocationLabel6
         {
@@ -254,7 +254,7 @@ namespace Sample_GridEditing
             set
             {
                 ReportPropertyChanging("SubAllocationLabel6");
-                _SubAllocationLabel6 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel6 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel6");
             }
         }
@@ -262,7 +262,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SubAllocationLabel7
         {
@@ -273,7 +273,7 @@ namespace Sample_GridEditing
             set
             {
                 ReportPropertyChanging("SubAllocationLabel7");
-                _SubAllocationLabel7 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel7 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel7");
             }
         }
@@ -281,7 +281,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SubAllocationLabel8
         {
@@ -292,7 +292,7 @@ namespace Sample_GridEditing
             set
             {
                 ReportPropertyChanging("SubAllocationLabel8");
-                _SubAllocationLabel8 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel8 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel8");
             }
         }
@@ -300,7 +300,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String SubAllocationLabel9
         {
@@ -311,7 +311,7 @@ namespace Sample_GridEditing
             set
             {
                 ReportPropertyChanging("SubAllocationLabel9");
-                _SubAllocationLabel9 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SubAllocationLabel9 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SubAllocationLabel9");
             }
         }
@@ -319,7 +319,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AuditUser
         {
@@ -331,7 +331,7 @@ namespace Sample_GridEditing
             {
                 ReportPropertyChanging("AuditUser");
                 // Null is rejected here as it is for SubAllocationLabel1. An empty string passes.
-                _AuditUser = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _AuditUser = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("AuditUser");
             }
         }
@@ -339,7 +339,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime AuditDate
         {
@@ -352,7 +352,7 @@ namespace Sample_GridEditing
                 ReportPropertyChanging("AuditDate");
                 // The value is stored as given. The setter does not convert DateTimeKind and does
                 // not check the range.
-                _AuditDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AuditDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AuditDate");
             }
         }
@@ -366,15 +366,15 @@ namespace Sample_GridEditing
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlan", "ExpenseLedgerItem")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ExpenseLedgerItem> ExpenseLedgerItems
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlan", "ExpenseLedgerItem")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ExpenseLedgerItem> ExpenseLedgerItems
         {
             get
             {
                 // The collection comes from the relationship manager on each read, so callers
                 // always share the tracked collection. It is empty until related items are loaded
                 // or attached.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlan", "ExpenseLedgerItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlan", "ExpenseLedgerItem");
             }
             set
             {
@@ -383,7 +383,7 @@ namespace Sample_GridEditing
                 // manager only accepts in limited states, such as during deserialization.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlan", "ExpenseLedgerItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlan", "ExpenseLedgerItem", value);
                 }
             }
         }
@@ -394,22 +394,22 @@ namespace Sample_GridEditing
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlanSchedLow")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ExpenseLedgerPlanSchedLow> ExpenseLedgerPlanSchedLows
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlanSchedLow")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ExpenseLedgerPlanSchedLow> ExpenseLedgerPlanSchedLows
         {
             get
             {
                 // These are schedule lines whose ExpenseLedgerPlan reference points back to this
                 // plan through the same named relationship. Adding a line here or setting its
                 // reference updates both ends.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlanSchedLow");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlanSchedLow");
             }
             set
             {
                 // As with ExpenseLedgerItems, assigning null does nothing.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlanSchedLow", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ExpenseLedgerPlanSchedLow>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlanSchedLow", value);
                 }
             }
         }
@@ -420,21 +420,21 @@ namespace Sample_GridEditing
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_LobAllocation_ExpenseLedgerPlan", "LobAllocation")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<LobAllocation> LobAllocations
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_LobAllocation_ExpenseLedgerPlan", "LobAllocation")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<LobAllocation> LobAllocations
         {
             get
             {
                 // The relationship name string must match the model exactly. If it is renamed in
                 // only one place, reads fail at run time, not at compile time.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LobAllocation>("InsurableRiskModel.FK_LobAllocation_ExpenseLedgerPlan", "LobAllocation");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<LobAllocation>("InsurableRiskModel.FK_LobAllocation_ExpenseLedgerPlan", "LobAllocation");
             }
             set
             {
                 // Assigning null is ignored here too, so this setter cannot clear the collection.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LobAllocation>("InsurableRiskModel.FK_LobAllocation_ExpenseLedgerPlan", "LobAllocation", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<LobAllocation>("InsurableRiskModel.FK_LobAllocation_ExpenseLedgerPlan", "LobAllocation", value);
                 }
             }
         }

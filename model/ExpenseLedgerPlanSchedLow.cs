@@ -5,8 +5,8 @@ namespace Sample_GridEditing
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="InsurableRiskModel", Name="ExpenseLedgerPlanSchedLow")]
-    public class ExpenseLedgerPlanSchedLow : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="InsurableRiskModel", Name="ExpenseLedgerPlanSchedLow")]
+    public class ExpenseLedgerPlanSchedLow : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -49,7 +49,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ExpenseLedgerPlanSchedLowKey
         {
@@ -66,7 +66,7 @@ namespace Sample_GridEditing
                     // Changing is reported before the field is written, so the tracker keeps the
                     // old key as the original value.
                     ReportPropertyChanging("ExpenseLedgerPlanSchedLowKey");
-                    _ExpenseLedgerPlanSchedLowKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ExpenseLedgerPlanSchedLowKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ExpenseLedgerPlanSchedLowKey");
                 }
             }
@@ -75,7 +75,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ExpenseLedgerPlanKey
         {
@@ -88,7 +88,7 @@ namespace Sample_GridEditing
                 // Every call reports a change even when the value is the same, which may mark the
                 // row modified. Zero is accepted, although no plan with that key may exist.
                 ReportPropertyChanging("ExpenseLedgerPlanKey");
-                _ExpenseLedgerPlanKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ExpenseLedgerPlanKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ExpenseLedgerPlanKey");
             }
         }
@@ -96,7 +96,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ScheduleTitleKey
         {
@@ -109,7 +109,7 @@ namespace Sample_GridEditing
                 // Like the other foreign key scalars, this setter has no equality check and does
                 // not validate the key.
                 ReportPropertyChanging("ScheduleTitleKey");
-                _ScheduleTitleKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ScheduleTitleKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ScheduleTitleKey");
             }
         }
@@ -117,7 +117,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 ProgramInterestKey
         {
@@ -130,7 +130,7 @@ namespace Sample_GridEditing
                 // ProgramInterestKey has no matching navigation property in this class. It is
                 // stored as a plain integer and nothing here checks it.
                 ReportPropertyChanging("ProgramInterestKey");
-                _ProgramInterestKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ProgramInterestKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ProgramInterestKey");
             }
         }
@@ -138,7 +138,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PlanResponsibilityKey
         {
@@ -151,7 +151,7 @@ namespace Sample_GridEditing
                 // This key belongs to the PlanResponsibility relationship, which is exposed as
                 // GenericListItem, not as GenericListItem1.
                 ReportPropertyChanging("PlanResponsibilityKey");
-                _PlanResponsibilityKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlanResponsibilityKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlanResponsibilityKey");
             }
         }
@@ -159,7 +159,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 PlanResponsibilityManagerKey
         {
@@ -173,7 +173,7 @@ namespace Sample_GridEditing
                 // as GenericListItem1. Both properties point to the same entity type, so the
                 // relationship name is the only thing that tells them apart.
                 ReportPropertyChanging("PlanResponsibilityManagerKey");
-                _PlanResponsibilityManagerKey = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlanResponsibilityManagerKey = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlanResponsibilityManagerKey");
             }
         }
@@ -181,7 +181,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime PlanAddedDate
         {
@@ -194,7 +194,7 @@ namespace Sample_GridEditing
                 // PlanAddedDate is stored as given. The setter does not compare it to AuditDate or
                 // to the plan year.
                 ReportPropertyChanging("PlanAddedDate");
-                _PlanAddedDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _PlanAddedDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("PlanAddedDate");
             }
         }
@@ -202,7 +202,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String AuditUser
         {
@@ -214,7 +214,7 @@ namespace Sample_GridEditing
             {
                 ReportPropertyChanging("AuditUser");
                 // Null is rejected, and Changed is skipped after Changing has already been raised.
-                _AuditUser = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _AuditUser = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("AuditUser");
             }
         }
@@ -222,7 +222,7 @@ namespace Sample_GridEditing
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime AuditDate
         {
@@ -235,7 +235,7 @@ namespace Sample_GridEditing
                 ReportPropertyChanging("AuditDate");
                 // The value is stored unchanged and reported even when it is equal to the current
                 // one.
-                _AuditDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _AuditDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("AuditDate");
             }
         }
@@ -249,15 +249,15 @@ namespace Sample_GridEditing
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerItem")]
-        public global::System.Data.Objects.DataClasses.EntityCollection<ExpenseLedgerItem> ExpenseLedgerItems
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerItem")]
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<ExpenseLedgerItem> ExpenseLedgerItems
         {
             get
             {
                 // This collection returns the ledger items linked through this schedule line's own
                 // relationship. It is separate from ExpenseLedgerPlan.ExpenseLedgerItems, so an
                 // item can appear in both.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerItem");
             }
             set
             {
@@ -265,7 +265,7 @@ namespace Sample_GridEditing
                 // relationship.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<ExpenseLedgerItem>("InsurableRiskModel.FK_ExpenseLedgerItem_ExpenseLedgerPlanSchedLow", "ExpenseLedgerItem", value);
                 }
             }
         }
@@ -276,7 +276,7 @@ namespace Sample_GridEditing
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan")]
         public Sample_GridEditing.ExpenseLedgerPlan ExpenseLedgerPlan
         {
             get
@@ -284,13 +284,13 @@ namespace Sample_GridEditing
                 // The getter returns null when the plan is not loaded or attached, even if
                 // ExpenseLedgerPlanKey is set. Load it through ExpenseLedgerPlanReference before
                 // reading it.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan").Value;
             }
             // Setting this property also updates the other end, so the line appears in the plan's
             // ExpenseLedgerPlanSchedLows. Setting null detaches the line from the plan.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan").Value = value;
             }
         }
         /// <summary>
@@ -298,11 +298,11 @@ namespace Sample_GridEditing
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Sample_GridEditing.ExpenseLedgerPlan> ExpenseLedgerPlanReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Sample_GridEditing.ExpenseLedgerPlan> ExpenseLedgerPlanReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan");
             }
             set
             {
@@ -310,7 +310,7 @@ namespace Sample_GridEditing
                 // relationship.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sample_GridEditing.ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sample_GridEditing.ExpenseLedgerPlan>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ExpenseLedgerPlan", "ExpenseLedgerPlan", value);
                 }
             }
         }
@@ -321,20 +321,20 @@ namespace Sample_GridEditing
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem")]
         public Sample_GridEditing.GenericListItem GenericListItem
         {
             get
             {
                 // This is the responsibility entry tied to PlanResponsibilityKey. It is null until
                 // loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem").Value;
             }
             // Setting this to null breaks the link to the responsibility entry.
             // PlanResponsibilityKey is non-nullable, so saving in that state may fail.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem").Value = value;
             }
         }
         /// <summary>
@@ -342,21 +342,21 @@ namespace Sample_GridEditing
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Sample_GridEditing.GenericListItem> GenericListItemReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Sample_GridEditing.GenericListItem> GenericListItemReference
         {
             get
             {
                 // This reference uses the same relationship name as GenericListItem. Using the
                 // manager's relationship string here would make both properties read the wrong
                 // end.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem");
             }
             set
             {
                 // Assigning null does nothing here.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibility", "GenericListItem", value);
                 }
             }
         }
@@ -367,7 +367,7 @@ namespace Sample_GridEditing
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem")]
         public Sample_GridEditing.GenericListItem GenericListItem1
         {
             get
@@ -375,13 +375,13 @@ namespace Sample_GridEditing
                 // This is the manager entry tied to PlanResponsibilityManagerKey, through a
                 // different relationship than GenericListItem. Both may refer to the same list
                 // item.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem").Value;
             }
             // Setting this updates only the manager relationship. The responsibility entry is not
             // affected.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem").Value = value;
             }
         }
         /// <summary>
@@ -389,20 +389,20 @@ namespace Sample_GridEditing
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Sample_GridEditing.GenericListItem> GenericListItem1Reference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Sample_GridEditing.GenericListItem> GenericListItem1Reference
         {
             get
             {
                 // This reference must use the PlanResponsibilityManager relationship name, or the
                 // manager and the responsibility entry become mixed up.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem");
             }
             set
             {
                 // Assigning null is ignored.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sample_GridEditing.GenericListItem>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_PlanResponsibilityManager", "GenericListItem", value);
                 }
             }
         }
@@ -413,7 +413,7 @@ namespace Sample_GridEditing
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("InsurableRiskModel", "FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle")]
         public Sample_GridEditing.ScheduleTitle ScheduleTitle
         {
             get
@@ -421,13 +421,13 @@ namespace Sample_GridEditing
                 // The relationship is named ScheduleLow but leads to ScheduleTitle. The string
                 // must stay as it is to match the model. The getter returns null until the title
                 // is loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle").Value;
             }
             // Setting this changes the ScheduleTitle relationship. ScheduleTitleKey is separate
             // and should agree with it.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle").Value = value;
             }
         }
         /// <summary>
@@ -435,12 +435,12 @@ namespace Sample_GridEditing
         /// </summary>
         [global::System.ComponentModel.Browsable(false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        public global::System.Data.Objects.DataClasses.EntityReference<Sample_GridEditing.ScheduleTitle> ScheduleTitleReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<Sample_GridEditing.ScheduleTitle> ScheduleTitleReference
         {
             get
             {
                 // The relationship string must be the same as in the ScheduleTitle property.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<Sample_GridEditing.ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle");
             }
             set
             {
@@ -448,7 +448,7 @@ namespace Sample_GridEditing
                 // initializes it.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sample_GridEditing.ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<Sample_GridEditing.ScheduleTitle>("InsurableRiskModel.FK_ExpenseLedgerPlanSchedLow_ScheduleLow", "ScheduleTitle", value);
                 }
             }
         }
