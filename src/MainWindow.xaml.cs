@@ -18,6 +18,9 @@ namespace Sample_GridEditing
          **************************/
 
         #region Constructor
+        // Set by Window_Loaded and kept while the window is open, so edits in the grid are saved through it.
+        private InsurableRiskEntities1 insurableRiskEntities;
+
         public MainWindow()
         {
             InitializeComponent();
@@ -46,7 +49,7 @@ namespace Sample_GridEditing
         /// </summary>
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            InsurableRiskEntities1 insurableRiskEntities = new InsurableRiskEntities1();
+            insurableRiskEntities = new InsurableRiskEntities1();
             // FindResource throws if the key is missing, so this name must match the
             // CollectionViewSource key in MainWindow.xaml.
             System.Windows.Data.CollectionViewSource expenseLedgerPlansViewSource = ((System.Windows.Data.CollectionViewSource)(this.FindResource("expenseLedgerPlansViewSource")));
@@ -362,10 +365,11 @@ namespace Sample_GridEditing
         }
 
         /// <summary>
-        /// Handler is wired in XAML but does nothing, so edited cells are not saved from here.
+        /// Writes each edited cell to the database through the context that Window_Loaded keeps.
         /// </summary>
         private void ExpenseLedgerPlanGrid_CellUpdated(object sender, CellUpdatedEventArgs e)
         {
+            insurableRiskEntities.SaveChanges();
         }
         #endregion
     }

@@ -8,9 +8,10 @@ namespace Sample_GridEditing {
 
         #region Constructor
         /// <summary>
-        /// Startup window comes from StartupUri in App.xaml, so nothing is needed here.
+        /// The SchedLow window comes from StartupUri in App.xaml; MainWindow is shown beside it at startup.
         /// </summary>
         public App() {
+            Startup += (sender, e) => new MainWindow().Show();
         }
         #endregion
     }
