@@ -16,14 +16,6 @@ namespace SqlServerOnSqlite
     {
         public static readonly SqliteProviderServices Instance = new SqliteProviderServices();
 
-        // SQLite column types that Mono.Data.Sqlite reads back as the CLR type Entity Framework
-        // expects; a rowversion is a blob that gets a value on insert, as SQL Server gives it one.
-        private static readonly Dictionary<string, string> ColumnTypes = new Dictionary<string, string>
-        {
-            { "timestamp", "blob default (randomblob(8))" },
-            { "rowversion", "blob default (randomblob(8))" },
-        };
-
         protected override DbProviderManifest GetDbProviderManifest(string manifestToken)
         {
             return SqlProviderServices.Instance.GetProviderManifest(manifestToken);
@@ -64,30 +56,23 @@ namespace SqlServerOnSqlite
 
         protected override void DbCreateDatabase(DbConnection connection, int? commandTimeout, StoreItemCollection storeItemCollection)
         {
+            // Column types are the store types, which Mono.Data.Sqlite reads back as the CLR types
+            // Entity Framework expects; a rowversion is a blob that gets a value on insert, as SQL
+            // Server gives it one.
             List<string> statements = new List<string>();
             foreach (EntitySet table in storeItemCollection.GetItems<EntityContainer>().SelectMany(c => c.BaseEntitySets.OfType<EntitySet>()))
             {
                 IEnumerable<string> columns = table.ElementType.Properties.Select(p => string.Format("[{0}] {1}{2}",
-                    p.Name, ColumnTypes.ContainsKey(p.TypeName) ? ColumnTypes[p.TypeName] : p.TypeName, p.Nullable ? "" : " not null"));
+                    p.Name, p.TypeName == "timestamp" ? "blob default (randomblob(8))" : p.TypeName, p.Nullable ? "" : " not null"));
                 string key = string.Join(", ", table.ElementType.KeyMembers.Select(k => "[" + k.Name + "]"));
                 statements.Add(string.Format("create table [{0}] ({1}, primary key ({2}))", table.Table ?? table.Name, string.Join(", ", columns), key));
             }
 
-            bool wasClosed = connection.State != System.Data.ConnectionState.Open;
-            if (wasClosed)
-                connection.Open();
-            try
+            using (SqliteConnection database = new SqliteConnection(connection.ConnectionString))
+            using (SqliteCommand command = new SqliteCommand(string.Join(";\n", statements), database))
             {
-                using (DbCommand command = connection.CreateCommand())
-                {
-                    command.CommandText = string.Join(";\n", statements);
-                    command.ExecuteNonQuery();
-                }
-            }
-            finally
-            {
-                if (wasClosed)
-                    connection.Close();
+                database.Open();
+                command.ExecuteNonQuery();
             }
         }
     }
