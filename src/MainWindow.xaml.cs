@@ -219,17 +219,16 @@ namespace Sample_GridEditing
                 }
                 else if (layout.Description == "LobAllocation")
                 {
-                    // LobAllocationKey is the only read-only field here; ExpenseLedgerPlanKey is
-                    // hidden below but still editable.
+                    // LobAllocationKey is the only read-only field here; ExpenseLedgerPlanKey stays
+                    // visible and editable.
                     foreach (Field field in layout.Fields)
                     {
                         if (field.Name != "LobAllocationKey")
                             field.Settings.AllowEdit = true;
 
-                        // Contains("ExpenseLedgerPlan") hides both the navigation property and the
-                        // ExpenseLedgerPlanKey column, so the label set for that key below is
-                        // never seen.
-                        if (field.Name.Contains("Meta") || field.Name.Contains("Audit") || field.Name.Contains("ExpenseLedgerPlan") || field.Name.Contains("IsDirty") || field.Name.Contains("Error"))
+                        // Exact match on ExpenseLedgerPlan hides only the navigation property and
+                        // keeps ExpenseLedgerPlanKey visible with its label below.
+                        if (field.Name.Contains("Meta") || field.Name.Contains("Audit") || field.Name == "ExpenseLedgerPlan" || field.Name.Contains("IsDirty") || field.Name.Contains("Error"))
                         {
                             field.Visibility = Visibility.Collapsed;
                         }
@@ -253,9 +252,9 @@ namespace Sample_GridEditing
                                 field.Label = "Expense Ledger Plan #";
                                 field.Width = FieldLength.Auto;
                                 break;
-                            // A field named LobAllocation gets a header here, unlike in the item
-                            // layout, where the same name is collapsed.
-                            case "LobAllocation":
+                            // The LobAllocation column is the LobAllocation1 property, as a member
+                            // can't share its class's name.
+                            case "LobAllocation1":
                                 field.Label = "Lob Allocation";
                                 field.Width = FieldLength.Auto;
                                 break;
