@@ -34,11 +34,9 @@ namespace Sample_GridEditing
         /// </summary>
         private ObjectQuery<ExpenseLedgerPlan> GetExpenseLedgerPlansQuery(InsurableRiskEntities1 insurableRiskEntities)
         {
-            ObjectQuery<ExpenseLedgerPlan> expenseLedgerPlans = insurableRiskEntities.ExpenseLedgerPlans;
-
             // Only plans with PlanYear 2013 are returned; the cast holds because LINQ over an
             // ObjectQuery yields an ObjectQuery, which Execute needs below.
-            return (ObjectQuery<ExpenseLedgerPlan>)from p in expenseLedgerPlans where p.PlanYear == 2013 select p;
+            return (ObjectQuery<ExpenseLedgerPlan>)from p in insurableRiskEntities.ExpenseLedgerPlans where p.PlanYear == 2013 select p;
         }
         #endregion
 

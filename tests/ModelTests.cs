@@ -51,8 +51,7 @@ namespace Sample_GridEditing.Tests
         // MainWindow's query, as GetExpenseLedgerPlansQuery builds it.
         private static ObjectQuery<ExpenseLedgerPlan> GetExpenseLedgerPlansQuery(InsurableRiskEntities1 context)
         {
-            ObjectQuery<ExpenseLedgerPlan> expenseLedgerPlans = context.ExpenseLedgerPlans;
-            return (ObjectQuery<ExpenseLedgerPlan>)from p in expenseLedgerPlans where p.PlanYear == 2013 select p;
+            return (ObjectQuery<ExpenseLedgerPlan>)from p in context.ExpenseLedgerPlans where p.PlanYear == 2013 select p;
         }
 
         [Fact]

@@ -23,8 +23,7 @@ namespace Sample_GridEditing.Views
         /// </summary>
         private ObjectQuery<ExpenseLedgerPlanSchedLow> GetScheduleLowsQuery(InsurableRiskEntities1 insurableRiskEntities)
         {
-            ObjectQuery<ExpenseLedgerPlanSchedLow> expenseLedgerPlanSchedLowsQuery = insurableRiskEntities.ExpenseLedgerPlanSchedLows;
-            return expenseLedgerPlanSchedLowsQuery;
+            return insurableRiskEntities.ExpenseLedgerPlanSchedLows;
         }
 
         #region Event Handlers
